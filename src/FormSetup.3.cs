@@ -210,7 +210,11 @@ namespace UV8D
             {
                 if (i != 0)
                 {
-                    dgvMain.Columns[i].ReadOnly = true;
+                    // Cell by cell, so CheckValue, LoadChannel and PasteRow can unlock single cells.
+                    for (int row = 0; row < 16; row++)
+                    {
+                        dgvMain[i, row].ReadOnly = true;
+                    }
                 }
 
                 dgvMain.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;

@@ -39,9 +39,9 @@ namespace UV8D
             {
                 start = 1088;
             }
-            // Empty input falls back to defaults. In column 0, row 0 gets 400.02500; in column 1,
-            // row 0 gets 136.02500. Row 1 gets 0.00000 in either column.
-            if (String.IsNullOrEmpty(content))
+            // Empty input and a lone dot fall back to defaults. In column 0, row 0 gets 400.02500;
+            // in column 1, row 0 gets 136.02500. Row 1 gets 0.00000 in either column.
+            if (String.IsNullOrEmpty(content) || content == ".")
             {
                 if (col == 0)
                 {
@@ -64,19 +64,6 @@ namespace UV8D
                     {
                         content = "0.00000";
                     }
-                }
-            }
-            // A lone dot is handled like empty input, except that row 0 always becomes 400.02500
-            // here, whatever the column.
-            if (content == ".")
-            {
-                if (row == 0)
-                {
-                    content = "400.02500";
-                }
-                if (row == 1)
-                {
-                    content = "0.00000";
                 }
             }
             double value = 0;
@@ -196,13 +183,13 @@ namespace UV8D
         /// <summary>
         /// Resets only the field under mainColumn in row mainRow to its default, updating the
         /// current cell text and the image bytes together. The channel offset is built from mainRow
-        /// alone.
+        /// shifted by GetGroup(), as in every other routine.
         /// </summary>
         public void ClearValue()
         {
             int i = 0;
             int nTemp = 0;
-            int nIndex = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + mainRow * 16;
+            int nIndex = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + (mainRow + GetGroup()) * 16;
             byte bTemp = 0;
             byte[] bTemp2 = null;
             UInt32 nTemp2 = 0;
@@ -327,7 +314,7 @@ namespace UV8D
                 case 8:
                     // The name lives in a separate area at an 8-byte stride, so its offset is
                     // recomputed before the bytes are zeroed.
-                    nIndex = ShareData.cnChannelNameStartH * 256 + ShareData.cnChannelNameStartL + mainRow * 8;
+                    nIndex = ShareData.cnChannelNameStartH * 256 + ShareData.cnChannelNameStartL + (mainRow + GetGroup()) * 8;
                     for (i = 0; i < 8; i++)
                     {
                         ShareData.DataList[nIndex + i] = 0;
@@ -718,8 +705,23 @@ namespace UV8D
                 ShareData.DataList[0x3E2] = (Byte)nValue;
             }
         }
+        /// <summary>
+        /// Stores a scan range's start (nType 1) or end (nType 2) channel in the first 40 bytes:
+        /// range row takes four bytes from row * 4, start then end, two bytes each, high first.
+        /// </summary>
         void SaveScanChannel(UInt16 nValue, int row, int nType)
         {
+            int start = row * 4;
+            if (nType == 1)
+            {
+                ShareData.DataList[start] = (Byte)(nValue >> 8);
+                ShareData.DataList[start + 1] = (Byte)(nValue & 0xFF);
+            }
+            if (nType == 2)
+            {
+                ShareData.DataList[start + 2] = (Byte)(nValue >> 8);
+                ShareData.DataList[start + 3] = (Byte)(nValue & 0xFF);
+            }
         }
         /// <summary>
         /// Shows an information box whose caption follows ShareData.English; the message text is
