@@ -117,6 +117,7 @@ namespace UV8D
             cmb_Main.SelectedIndexChanged += new EventHandler(cmb_Main_SelectedIndexChanged);
             cmb_Main.LostFocus += new EventHandler(cmb_Main_LostFocus);
             dgvMain.Controls.Add(cmb_Main);
+            dgvMain.CellValueChanged += new DataGridViewCellEventHandler(dgvMain_CellValueChanged);
 
             cmb_ConfigurationLeft.DropDownStyle = ComboBoxStyle.DropDownList;
             cmb_ConfigurationLeft.Visible = false;

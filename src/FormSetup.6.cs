@@ -166,6 +166,16 @@ namespace UV8D
 			e.Handled = true;
 		}
 
+		/// <summary>
+		/// Mono commits the editing control's text when an edit ends even if nothing was typed, so
+		/// a value the code writes into the cell being edited (a picked tone, Paste, Clear) is put
+		/// into the editing control as well; .NET keeps such a value either way.
+		/// </summary>
+		private void dgvMain_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			this.dgvMain.RefreshEdit();
+		}
+
 		private void dgvMain_Scroll(object sender, ScrollEventArgs e)
 		{
 			this.cmb_Main.Visible = false;
