@@ -1,23 +1,21 @@
-using System;
-
 namespace UV8D
 {
     /// <summary>
-    /// The data every form shares: the radio's memory image and the program's settings.
+    /// What the forms share: the radio's memory image, the language and the radio's band.
     /// </summary>
     public static class ShareData
     {
-        // 内存映像: the channel in-use flags end at 25217 + 959.
+        // The memory image; the last offset the setup form uses is the in-use flag at 25217 + 959.
         public static byte[] DataList = new byte[0x6800];
 
         public static bool English = true;
         public static bool ExitApp = false;
 
-        // 频段 (MHz)
+        // Band edges in MHz.
         public static double RadioFreqLow = 136;
         public static double RadioFreqHigh = 520;
 
-        // 960 channel records of 16 bytes from 0x0500, 960 names of 8 bytes from 0x4100.
+        // 960 channel records of 16 bytes from 0x0500, and 960 names of 8 bytes from 0x4100.
         public const byte cnChannelListStartH = 0x05;
         public const byte cnChannelListStartL = 0x00;
         public const byte cnChannelNameStartH = 0x41;
