@@ -211,7 +211,8 @@ namespace UV8D
             {
                 if (i != 0)
                 {
-                    // Cell by cell, so CheckValue, LoadChannel and PasteRow can unlock single cells.
+                    // Cell by cell: Mono keeps a cell read-only while its column is, and CheckValue,
+                    // LoadChannel and PasteRow unlock single cells.
                     for (int row = 0; row < 16; row++)
                     {
                         dgvMain[i, row].ReadOnly = true;
