@@ -37,7 +37,12 @@ namespace UV8D.Tests
         /// <summary>LoadLanguage detaches the VFO, Scan and Call tabs, so their controls are reached by field.</summary>
         public T Field<T>(string name)
         {
-            return (T)typeof(FormSetup).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Setup);
+            return Field<T>(Setup, name);
+        }
+
+        static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         public DataGridView Grid
@@ -77,12 +82,17 @@ namespace UV8D.Tests
         }
 
         /// <summary>
-        /// A file in a folder of the tests' own: Mono's file dialog starts in the last folder used,
-        /// and hangs on accept while it still makes thumbnails of the pictures in a folder.
+        /// A folder of the tests' own: Mono's file dialog hangs on accept while it still makes
+        /// thumbnails of the pictures in its folder, by default the last folder used.
         /// </summary>
+        static string Folder
+        {
+            get { return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "UV8D.Tests")).FullName; }
+        }
+
         public static string TempFile(string name)
         {
-            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "UV8D.Tests")).FullName, name);
+            string file = Path.Combine(Folder, name);
             File.Delete(file);
             return file;
         }
@@ -131,6 +141,8 @@ namespace UV8D.Tests
                 }
             };
             timer.Start();
+            Field<FileDialog>(Main, "openFileDialog").InitialDirectory = Folder;
+            Field<FileDialog>(Main, "saveFileDialog").InitialDirectory = Folder;
             Menu(menuItem);
             timer.Dispose();
             return captions;
