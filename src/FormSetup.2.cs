@@ -12,7 +12,7 @@ namespace UV8D
             string str = "";
 
             UInt16 value = Byte2short(ShareData.DataList[969], ShareData.DataList[970]);
-            if (value <= 0)
+            if (value <= 0 || value > 960)
                 value = 1;
             cmbMainCurrentGroup.SelectedIndex = (value - 1) / 16;
             cmbMainCurrentChannel.SelectedIndex = (value - 1) % 16;

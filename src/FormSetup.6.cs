@@ -285,6 +285,10 @@ namespace UV8D
 		/// </summary>
 		private void dgvCall_CurrentCellChanged(object sender, EventArgs e)
 		{
+			if (this.dgvCall.CurrentCell == null)
+			{
+				return;
+			}
 			this.callRow = this.dgvCall.CurrentCell.RowIndex;
 			this.callColumn = this.dgvCall.CurrentCell.ColumnIndex;
 		}
@@ -589,6 +593,10 @@ namespace UV8D
 
 		private void cmbCurrentGroup_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			if (this.cmbCurrentGroup.SelectedIndex < 0)
+			{
+				return;
+			}
 			// The zero-based group index is stored directly in byte 1002.
 			ShareData.DataList[1002] = byte.Parse(this.cmbCurrentGroup.SelectedIndex.ToString());
 		}

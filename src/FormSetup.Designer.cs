@@ -299,7 +299,7 @@ namespace UV8D
             {
                 #region 最后离开了当前的单元格列表，在页面跳转或者保存之前触发
                 //最后应该有一个离开当前单元格列表的操作
-                if (index == 0)
+                if (index == 0 && mainRow >= 0)
                 {
                     string temp = "";
                     if (dgv_Temp[mainColumn, mainRow].Value != null)
@@ -681,7 +681,7 @@ namespace UV8D
                     txtDisplayEdit.Text = "";
                     return;
                 }
-                arr = new byte[arr1.Length + 1];
+                arr = new byte[Math.Min(arr1.Length + 1, 16)];
                 Array.Copy(arr1, arr, arr1.Length);
                 if (arr1.Length < 16) arr[arr1.Length] = 0x00;
             }

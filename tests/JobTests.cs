@@ -251,23 +251,29 @@ namespace UV8D.Tests
         }
 
         [Fact]
-        public void AniId_IsSavedOnLeave_AndMoreThanSixDigitsEmptiesTheBox()
+        public void AniIdAndDisplayText_AreSavedOnLeave_AndMoreThanSixDigitsEmptiesTheAniIdBox()
         {
             using (App app = new App())
             {
                 app.Show("tabKey");
                 TextBox box = app.Get<TextBox>("txtDeviceSn");
-                TextBox other = app.Get<TextBox>("txtDisplayEdit");
+                TextBox display = app.Get<TextBox>("txtDisplayEdit");
                 app.Setup.ActiveControl = box;
                 box.Text = "1234";
-                app.Setup.ActiveControl = other;
+                app.Setup.ActiveControl = display;
                 Assert.Equal(new byte[] { 1, 2, 3, 4, 15, 240 }, App.Bytes(946, 6));
 
                 app.Setup.ActiveControl = box;
                 box.Text = "1234567";
-                app.Setup.ActiveControl = other;
+                app.Setup.ActiveControl = display;
                 Assert.Equal("", box.Text);
                 Assert.All(App.Bytes(946, 6), value => Assert.Equal(240, value));
+
+                // Sixteen bytes fill the display text's field and leave byte 913 as it was.
+                ShareData.DataList[913] = 0x5A;
+                display.Text = "ABCDEFGHIJKLMNOP";
+                app.Setup.ActiveControl = box;
+                Assert.Equal(System.Text.Encoding.ASCII.GetBytes("ABCDEFGHIJKLMNOP\x5A"), App.Bytes(897, 17));
             }
         }
 

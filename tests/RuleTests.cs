@@ -46,6 +46,9 @@ namespace UV8D.Tests
             image[962] = 0x75;
             image[993] = 11;
             image[1002] = 25;
+            // No current channel: 0xFFFF lies past channel 960.
+            image[969] = 0xFF;
+            image[970] = 0xFF;
             // Channel 1 in use, but at 600 MHz.
             image[25217] = 0x9E;
             new byte[] { 0x03, 0x93, 0x87, 0x00 }.CopyTo(image, App.Channel(0));
@@ -59,6 +62,7 @@ namespace UV8D.Tests
                 Assert.Equal("OFF", app.Get<DataGridView>("dgvConfigurationLeft")[0, 6].Value);
                 Assert.Equal(3, app.Get<ComboBox>("cmbPF1Slight").SelectedIndex);
                 Assert.Equal(0, app.Get<ComboBox>("cmbPF1DEFI").SelectedIndex);
+                Assert.Equal(0, app.Get<ComboBox>("cmbMainCurrentGroup").SelectedIndex);
                 Assert.Equal("", app.Row(0)[0]);
                 Assert.Equal(0, ShareData.DataList[25217]);
                 Assert.All(App.Bytes(App.Channel(0), 8), value => Assert.Equal(0xFF, value));
