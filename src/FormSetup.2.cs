@@ -950,7 +950,7 @@ namespace UV8D
             int nBegin = 256 + row * 6;
             byte[] byData = new byte[6];
             Array.Copy(ShareData.DataList, nBegin, byData, 0, 6);
-            return System.Text.Encoding.Default.GetString(byData);
+            return GetName(nBegin, 6, 0xFF);
         }
 
         private string GetPower(int nValue)

@@ -779,6 +779,7 @@ namespace UV8D
             {
                 e.Graphics.DrawString((e.RowIndex + 1).ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 12, e.RowBounds.Location.Y + 4);
             }
+            b.Dispose();
         }
 
         /// <summary>
@@ -798,6 +799,7 @@ namespace UV8D
             {
                 e.Graphics.DrawString((e.RowIndex + 1).ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 37, e.RowBounds.Location.Y + 4);
             }
+            b.Dispose();
         }
 
         /// <summary>
@@ -819,6 +821,7 @@ namespace UV8D
                 dataName = "工作模式";
                 e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
             }
+            b.Dispose();
         }
 
         /// <summary>
@@ -840,6 +843,7 @@ namespace UV8D
                 dataName = "工作信道";
                 e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
             }
+            b.Dispose();
         }
 
         /// <summary>
@@ -950,6 +954,7 @@ namespace UV8D
                         break;
                 }
             }
+            b.Dispose();
         }
     }
 }

@@ -58,6 +58,7 @@ namespace UV8D
                     case 14:      str = "优先信道选择";     e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4); break;
                 }
             }  
+            brush.Dispose();
         }
 
         private void dgvConfigurationRight_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
@@ -88,6 +89,7 @@ namespace UV8D
                     case 4: str = "扰频频率"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;                   
                 }
             }            
+            brush.Dispose();
         }
 
         private void cmb_Main_SelectedIndexChanged(object sender, EventArgs e)
