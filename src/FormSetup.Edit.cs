@@ -330,15 +330,15 @@ namespace UV8D
                         if (mainColumn >= 2 && mainColumn <= 7)
                         {
                             if (dgvMain[0, mainRow].Value == null || dgvMain[0, mainRow].Value.ToString() == "") return;
-                            Rectangle cellDe = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellRect = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
                             LoadComboBox(cmb_Main, index);
                             string temp = "";
                             if (dgv_Temp.CurrentCell.Value != null) temp = dgv_Temp.CurrentCell.Value.ToString();
                             cmb_Main.Text = temp;
-                            cmb_Main.Left = cellDe.Left;
-                            cmb_Main.Top = cellDe.Top;
-                            cmb_Main.Width = cellDe.Width;
-                            cmb_Main.Height = cellDe.Height;
+                            cmb_Main.Left = cellRect.Left;
+                            cmb_Main.Top = cellRect.Top;
+                            cmb_Main.Width = cellRect.Width;
+                            cmb_Main.Height = cellRect.Height;
                             dgv_Temp.Focus();
                             cmb_Main.Visible = true;
                             cmb_Main.Focus();
@@ -359,15 +359,15 @@ namespace UV8D
                         configurationLeftColumn = dgv_Temp.CurrentCell.ColumnIndex;
                         if (configurationLeftColumn == 0)
                         {
-                            Rectangle cellDe = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellRect = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
                             LoadComboBox(cmb_ConfigurationLeft, index);
                             string temp = "";
                             if (dgv_Temp.CurrentCell.Value != null) temp = dgv_Temp.CurrentCell.Value.ToString();
                             cmb_ConfigurationLeft.Text = temp;
-                            cmb_ConfigurationLeft.Left = cellDe.Left;
-                            cmb_ConfigurationLeft.Top = cellDe.Top;
-                            cmb_ConfigurationLeft.Width = cellDe.Width;
-                            cmb_ConfigurationLeft.Height = cellDe.Height;
+                            cmb_ConfigurationLeft.Left = cellRect.Left;
+                            cmb_ConfigurationLeft.Top = cellRect.Top;
+                            cmb_ConfigurationLeft.Width = cellRect.Width;
+                            cmb_ConfigurationLeft.Height = cellRect.Height;
                             dgv_Temp.Focus();
                             cmb_ConfigurationLeft.Visible = true;
                             cmb_ConfigurationLeft.Focus();
@@ -388,15 +388,15 @@ namespace UV8D
                         configurationRightColumn = dgv_Temp.CurrentCell.ColumnIndex;
                         if (configurationRightColumn == 0 && configurationRightRow <= 4)
                         {
-                            Rectangle cellDe = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellRect = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
                             LoadComboBox(cmb_ConfigurationRight, index);
                             string temp = "";
                             if (dgv_Temp.CurrentCell.Value != null) temp = dgv_Temp.CurrentCell.Value.ToString();
                             cmb_ConfigurationRight.Text = temp;
-                            cmb_ConfigurationRight.Left = cellDe.Left;
-                            cmb_ConfigurationRight.Top = cellDe.Top;
-                            cmb_ConfigurationRight.Width = cellDe.Width;
-                            cmb_ConfigurationRight.Height = cellDe.Height;
+                            cmb_ConfigurationRight.Left = cellRect.Left;
+                            cmb_ConfigurationRight.Top = cellRect.Top;
+                            cmb_ConfigurationRight.Width = cellRect.Width;
+                            cmb_ConfigurationRight.Height = cellRect.Height;
                             dgv_Temp.Focus();
                             cmb_ConfigurationRight.Visible = true;
                             cmb_ConfigurationRight.Focus();
@@ -417,15 +417,15 @@ namespace UV8D
                         VFOModeColumn = dgv_Temp.CurrentCell.ColumnIndex;
                         if (VFOModeColumn == 0 || VFOModeColumn == 1)
                         {
-                            Rectangle cellDe = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellRect = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
                             LoadComboBox(cmb_VFOMode, index);
                             string temp = "";
                             if (dgv_Temp.CurrentCell.Value != null) temp = dgv_Temp.CurrentCell.Value.ToString();
                             cmb_VFOMode.Text = temp;
-                            cmb_VFOMode.Left = cellDe.Left;
-                            cmb_VFOMode.Top = cellDe.Top;
-                            cmb_VFOMode.Width = cellDe.Width;
-                            cmb_VFOMode.Height = cellDe.Height;
+                            cmb_VFOMode.Left = cellRect.Left;
+                            cmb_VFOMode.Top = cellRect.Top;
+                            cmb_VFOMode.Width = cellRect.Width;
+                            cmb_VFOMode.Height = cellRect.Height;
                             dgv_Temp.Focus();
                             cmb_VFOMode.Visible = true;
                             cmb_VFOMode.Focus();
@@ -446,15 +446,15 @@ namespace UV8D
                         VFOChColumn = dgv_Temp.CurrentCell.ColumnIndex;
                         if (VFOChColumn == 0 || VFOChColumn == 1)
                         {
-                            Rectangle cellDe = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellRect = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
                             LoadComboBox(cmb_VFOCh, index);
                             string temp = "";
                             if (dgv_Temp.CurrentCell.Value != null) temp = dgv_Temp.CurrentCell.Value.ToString();
                             cmb_VFOCh.Text = temp;
-                            cmb_VFOCh.Left = cellDe.Left;
-                            cmb_VFOCh.Top = cellDe.Top;
-                            cmb_VFOCh.Width = cellDe.Width;
-                            cmb_VFOCh.Height = cellDe.Height;
+                            cmb_VFOCh.Left = cellRect.Left;
+                            cmb_VFOCh.Top = cellRect.Top;
+                            cmb_VFOCh.Width = cellRect.Width;
+                            cmb_VFOCh.Height = cellRect.Height;
                             dgv_Temp.Focus();
                             cmb_VFOCh.Visible = true;
                             cmb_VFOCh.Focus();
@@ -475,15 +475,15 @@ namespace UV8D
                         VFOSettingColumn = dgv_Temp.CurrentCell.ColumnIndex;
                         if (VFOSettingRow > 1 && (VFOSettingColumn == 0 || VFOSettingColumn == 1))
                         {
-                            Rectangle cellDe = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellRect = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
                             LoadComboBox(cmb_VFOSetting, index);
                             string temp = "";
                             if (dgv_Temp.CurrentCell.Value != null) temp = dgv_Temp.CurrentCell.Value.ToString();
                             cmb_VFOSetting.Text = temp;
-                            cmb_VFOSetting.Left = cellDe.Left;
-                            cmb_VFOSetting.Top = cellDe.Top;
-                            cmb_VFOSetting.Width = cellDe.Width;
-                            cmb_VFOSetting.Height = cellDe.Height;
+                            cmb_VFOSetting.Left = cellRect.Left;
+                            cmb_VFOSetting.Top = cellRect.Top;
+                            cmb_VFOSetting.Width = cellRect.Width;
+                            cmb_VFOSetting.Height = cellRect.Height;
                             dgv_Temp.Focus();
                             cmb_VFOSetting.Visible = true;
                             cmb_VFOSetting.Focus();
@@ -529,27 +529,27 @@ namespace UV8D
                 return;
             }
             if (content == ".") content = string.Format("{0:F5}", ShareData.RadioFreqLow);
-            double freStar = 0;
-            UInt32 freStart;
-            byte[] lsitStart = null;
+            double freq = 0;
+            UInt32 freqValue;
+            byte[] freqBytes = null;
             try
             {
-                freStar = double.Parse(content);
+                freq = double.Parse(content);
             }
             catch
             {
-                freStar = 0;
+                freq = 0;
             }
 
-            if ((freStar > ShareData.RadioFreqHigh) || (freStar < ShareData.RadioFreqLow))
+            if ((freq > ShareData.RadioFreqHigh) || (freq < ShareData.RadioFreqLow))
             {
-                if (freStar > ShareData.RadioFreqHigh) freStar = ShareData.RadioFreqHigh;
-                else freStar = ShareData.RadioFreqLow;
+                if (freq > ShareData.RadioFreqHigh) freq = ShareData.RadioFreqHigh;
+                else freq = ShareData.RadioFreqLow;
             }
 
-            content = string.Format("{0:F5}", freStar);
+            content = string.Format("{0:F5}", freq);
             dgvMain.CurrentCell.Value = content;
-            freStar = double.Parse(content);
+            freq = double.Parse(content);
             if (col == 0)
             {
                 if (dgvMain[2, row].Value == null || dgvMain[2, row].Value.ToString() == "")
@@ -582,22 +582,22 @@ namespace UV8D
                     ShareData.DataList[position + 13] = 0x21;
                     ShareData.DataList[25217 + GetGroup() + row] = 0x9E;
                 }
-                freStart = (uint)Math.Round(freStar * 100000);
-                lsitStart = BitConverter.GetBytes(freStart);
-                ShareData.DataList[position] = lsitStart[3];
-                ShareData.DataList[position + 1] = lsitStart[2];
-                ShareData.DataList[position + 2] = lsitStart[1];
-                ShareData.DataList[position + 3] = lsitStart[0];
+                freqValue = (uint)Math.Round(freq * 100000);
+                freqBytes = BitConverter.GetBytes(freqValue);
+                ShareData.DataList[position] = freqBytes[3];
+                ShareData.DataList[position + 1] = freqBytes[2];
+                ShareData.DataList[position + 2] = freqBytes[1];
+                ShareData.DataList[position + 3] = freqBytes[0];
                 if (dgvMain[1, row].Value == null || dgvMain[1, row].Value.ToString() == "")
                 {
                     dgvMain[1, row].ReadOnly = false;
                     dgvMain[1, row].Value = content;
-                    freStart = (uint)Math.Round(freStar * 100000);
-                    lsitStart = BitConverter.GetBytes(freStart);
-                    ShareData.DataList[position + 4] = lsitStart[3];
-                    ShareData.DataList[position + 5] = lsitStart[2];
-                    ShareData.DataList[position + 6] = lsitStart[1];
-                    ShareData.DataList[position + 7] = lsitStart[0];
+                    freqValue = (uint)Math.Round(freq * 100000);
+                    freqBytes = BitConverter.GetBytes(freqValue);
+                    ShareData.DataList[position + 4] = freqBytes[3];
+                    ShareData.DataList[position + 5] = freqBytes[2];
+                    ShareData.DataList[position + 6] = freqBytes[1];
+                    ShareData.DataList[position + 7] = freqBytes[0];
                 }
             }
             if (col == 1)
@@ -607,12 +607,12 @@ namespace UV8D
                     if (ShareData.English) dgvMain[3, row].Value = "None";
                     else dgvMain[3, row].Value = "关";
                 }
-                freStart = (uint)Math.Round(freStar * 100000);
-                lsitStart = BitConverter.GetBytes(freStart);
-                ShareData.DataList[position + 4] = lsitStart[3];
-                ShareData.DataList[position + 5] = lsitStart[2];
-                ShareData.DataList[position + 6] = lsitStart[1];
-                ShareData.DataList[position + 7] = lsitStart[0];
+                freqValue = (uint)Math.Round(freq * 100000);
+                freqBytes = BitConverter.GetBytes(freqValue);
+                ShareData.DataList[position + 4] = freqBytes[3];
+                ShareData.DataList[position + 5] = freqBytes[2];
+                ShareData.DataList[position + 6] = freqBytes[1];
+                ShareData.DataList[position + 7] = freqBytes[0];
             }
         }
         #endregion
@@ -674,16 +674,16 @@ namespace UV8D
 
             if (nType == 2)
             {
-                byte[] arr1 = System.Text.Encoding.Default.GetBytes(content);
+                byte[] textBytes = System.Text.Encoding.Default.GetBytes(content);
 
-                if (arr1.Length > 16)
+                if (textBytes.Length > 16)
                 {
                     txtDisplayEdit.Text = "";
                     return;
                 }
-                arr = new byte[Math.Min(arr1.Length + 1, 16)];
-                Array.Copy(arr1, arr, arr1.Length);
-                if (arr1.Length < 16) arr[arr1.Length] = 0x00;
+                arr = new byte[Math.Min(textBytes.Length + 1, 16)];
+                Array.Copy(textBytes, arr, textBytes.Length);
+                if (textBytes.Length < 16) arr[textBytes.Length] = 0x00;
             }
             Array.Copy(arr, 0x00, ShareData.DataList, position, arr.Length);
         }

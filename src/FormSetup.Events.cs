@@ -24,12 +24,12 @@ namespace UV8D
 		{
 			if (this.VFOSettingRow == 0 || this.VFOSettingRow == 1)
 			{
-				string empty = string.Empty;
+				string content = string.Empty;
 				if (((DataGridView) sender).CurrentCell != null && ((DataGridView) sender).CurrentCell.Value != null)
 				{
-					empty = ((DataGridView) sender).CurrentCell.Value.ToString();
+					content = ((DataGridView) sender).CurrentCell.Value.ToString();
 				}
-				this.JudgeValue(e.RowIndex, e.ColumnIndex, empty);
+				this.JudgeValue(e.RowIndex, e.ColumnIndex, content);
 			}
 		}
 
@@ -114,21 +114,21 @@ namespace UV8D
 		{
 			if (this.mainColumn == 0 || this.mainColumn == 1)
 			{
-				string empty = string.Empty;
+				string content = string.Empty;
 				if (((DataGridView) sender).CurrentCell != null && ((DataGridView) sender).CurrentCell.Value != null)
 				{
-					empty = ((DataGridView) sender).CurrentCell.Value.ToString();
+					content = ((DataGridView) sender).CurrentCell.Value.ToString();
 				}
-				this.CheckValue(e.RowIndex, e.ColumnIndex, empty);
+				this.CheckValue(e.RowIndex, e.ColumnIndex, content);
 			}
 			if (this.mainColumn == 8)
 			{
-				string empty2 = string.Empty;
+				string content = string.Empty;
 				if (((DataGridView) sender).CurrentCell != null && ((DataGridView) sender).CurrentCell.Value != null)
 				{
-					empty2 = ((DataGridView) sender).CurrentCell.Value.ToString();
+					content = ((DataGridView) sender).CurrentCell.Value.ToString();
 				}
-				this.SaveName(e.RowIndex, e.ColumnIndex, empty2, 0);
+				this.SaveName(e.RowIndex, e.ColumnIndex, content, 0);
 			}
 		}
 
@@ -202,11 +202,11 @@ namespace UV8D
 		private void cmbPF1DEFI_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			byte b = 0;
-			int num = 0;
+			int keyFunction = 0;
 			b = ShareData.DataList[961];
 			b &= 15;
-			num = this.cmbPF1DEFI.SelectedIndex * 16;
-			ShareData.DataList[961] = (byte) ((int) b | num);
+			keyFunction = this.cmbPF1DEFI.SelectedIndex * 16;
+			ShareData.DataList[961] = (byte) ((int) b | keyFunction);
 		}
 
 		private void cmbPF3DEFI_SelectedIndexChanged(object sender, EventArgs e)
@@ -244,21 +244,21 @@ namespace UV8D
 		{
 			if (this.callColumn == 0)
 			{
-				string empty = string.Empty;
+				string content = string.Empty;
 				if (((DataGridView) sender).CurrentCell != null && ((DataGridView) sender).CurrentCell.Value != null)
 				{
-					empty = ((DataGridView) sender).CurrentCell.Value.ToString();
+					content = ((DataGridView) sender).CurrentCell.Value.ToString();
 				}
-				this.SaveCode(e.RowIndex, e.ColumnIndex, empty);
+				this.SaveCode(e.RowIndex, e.ColumnIndex, content);
 			}
 			if (this.callColumn == 1)
 			{
-				string empty2 = string.Empty;
+				string content = string.Empty;
 				if (((DataGridView) sender).CurrentCell != null && ((DataGridView) sender).CurrentCell.Value != null)
 				{
-					empty2 = ((DataGridView) sender).CurrentCell.Value.ToString();
+					content = ((DataGridView) sender).CurrentCell.Value.ToString();
 				}
-				this.SaveName(e.RowIndex, e.ColumnIndex, empty2, 1);
+				this.SaveName(e.RowIndex, e.ColumnIndex, content, 1);
 			}
 		}
 
@@ -720,11 +720,11 @@ namespace UV8D
 		private void cmbPF1Slight_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			byte b = 0;
-			int num = 0;
+			int keyFunction = 0;
 			b = ShareData.DataList[961];
 			b &= 240;
-			num = this.cmbPF1Slight.SelectedIndex;
-			ShareData.DataList[961] = (byte) ((int) b | num);
+			keyFunction = this.cmbPF1Slight.SelectedIndex;
+			ShareData.DataList[961] = (byte) ((int) b | keyFunction);
 		}
 
 		/// <summary>
@@ -734,21 +734,21 @@ namespace UV8D
 		private void cmbPF2Long_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			byte b = 0;
-			int num = 0;
+			int keyFunction = 0;
 			b = ShareData.DataList[962];
 			b &= 15;
-			num = this.cmbPF2Long.SelectedIndex * 16;
-			ShareData.DataList[962] = (byte) ((int) b | num);
+			keyFunction = this.cmbPF2Long.SelectedIndex * 16;
+			ShareData.DataList[962] = (byte) ((int) b | keyFunction);
 		}
 
 		private void cmbPF2Slight_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			byte b = 0;
-			int num = 0;
+			int keyFunction = 0;
 			b = ShareData.DataList[962];
 			b &= 240;
-			num = this.cmbPF2Slight.SelectedIndex;
-			ShareData.DataList[962] = (byte) ((int) b | num);
+			keyFunction = this.cmbPF2Slight.SelectedIndex;
+			ShareData.DataList[962] = (byte) ((int) b | keyFunction);
 		}
 
 		/// <summary>

@@ -442,7 +442,7 @@ namespace UV8D
         {
             int i = 0;
             int j = 0;
-            int nValue = 0;
+            int position = 0;
             double value = 0;
             string str = "";
             for (i = 0; i < 16; i++)
@@ -452,8 +452,8 @@ namespace UV8D
                     InitRow(i);
                     continue;
                 }
-                nValue = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + (i + GetGroup()) * 16;
-                str = GetFrequency(nValue);
+                position = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + (i + GetGroup()) * 16;
+                str = GetFrequency(position);
                 if (!string.IsNullOrEmpty(str) && ShareData.IsNumberic(str))
                 {
                     try
@@ -475,7 +475,7 @@ namespace UV8D
                     continue;
                 }
                 dgvMain[0, i].Value = str;
-                str = GetFrequency(nValue + 4);
+                str = GetFrequency(position + 4);
                 if (!string.IsNullOrEmpty(str) && ShareData.IsNumberic(str))
                 {
                     try
@@ -509,7 +509,7 @@ namespace UV8D
                 str = "";
                 if (!string.IsNullOrEmpty(dgvMain[0, i].Value.ToString()))
                 {
-                    str = GetQTDQT(nValue + 8);
+                    str = GetQTDQT(position + 8);
                     dgvMain[2, i].Value = str;
                     dgvMain[2, i].ReadOnly = false;
                 }
@@ -520,9 +520,9 @@ namespace UV8D
                     for (j = 0; j < 16; j++)
                     {
                         if (j >= 8 && j <= 11)
-                            ShareData.DataList[nValue + j] = 0x00;
+                            ShareData.DataList[position + j] = 0x00;
                         else
-                            ShareData.DataList[nValue + j] = 0xFF;
+                            ShareData.DataList[position + j] = 0xFF;
                     }
                 }
 
@@ -530,7 +530,7 @@ namespace UV8D
                 str = "";
                 if (!string.IsNullOrEmpty(dgvMain[0, i].Value.ToString()))
                 {
-                    str = GetQTDQT(nValue + 10);
+                    str = GetQTDQT(position + 10);
                     dgvMain[3, i].Value = str;
                     dgvMain[3, i].ReadOnly = false;
                 }
@@ -542,10 +542,10 @@ namespace UV8D
                 str = "";
                 if (!string.IsNullOrEmpty(dgvMain[0, i].Value.ToString()))
                 {
-                    dgvMain[4, i].Value = GetPower(ShareData.DataList[nValue + 12]);
-                    dgvMain[5, i].Value = GetBandwidth(ShareData.DataList[nValue + 13]);
-                    dgvMain[6, i].Value = GetMuteMode(ShareData.DataList[nValue + 13]);
-                    if ((ShareData.DataList[nValue + 13] & 0x20) > 0x00)
+                    dgvMain[4, i].Value = GetPower(ShareData.DataList[position + 12]);
+                    dgvMain[5, i].Value = GetBandwidth(ShareData.DataList[position + 13]);
+                    dgvMain[6, i].Value = GetMuteMode(ShareData.DataList[position + 13]);
+                    if ((ShareData.DataList[position + 13] & 0x20) > 0x00)
                     {
                         if (ShareData.English)
                             str = "ON";

@@ -67,8 +67,8 @@ namespace UV8D
                 }
             }
             double value = 0;
-            uint nTemp = 0;
-            Byte[] bTemp = null;
+            uint freqValue = 0;
+            Byte[] freqBytes = null;
             // Text that Double.Parse rejects becomes 0, which row 0 then raises to RadioFreqLow
             // and row 1 keeps as 0.
             try
@@ -114,26 +114,26 @@ namespace UV8D
                 // Scaling by 100000 gives whole units of 10 Hz. For 400.025 this is 40002500, hex
                 // 0x026263C4, so the bytes 0x02, 0x62, 0x63, 0xC4 are stored in that order.
                 value = (Double)(value * 100000.0);
-                nTemp = UInt32.Parse(value.ToString());
+                freqValue = UInt32.Parse(value.ToString());
                 // BitConverter returns the least significant byte first on little-endian Windows.
                 // Writing indexes 3 down to 0 therefore puts the most significant byte at the
                 // lowest address.
-                bTemp = BitConverter.GetBytes(nTemp);
-                ShareData.DataList[start + 0] = bTemp[3];
-                ShareData.DataList[start + 1] = bTemp[2];
-                ShareData.DataList[start + 2] = bTemp[1];
-                ShareData.DataList[start + 3] = bTemp[0];
+                freqBytes = BitConverter.GetBytes(freqValue);
+                ShareData.DataList[start + 0] = freqBytes[3];
+                ShareData.DataList[start + 1] = freqBytes[2];
+                ShareData.DataList[start + 2] = freqBytes[1];
+                ShareData.DataList[start + 3] = freqBytes[0];
             }
             if (row == 1)
             {
                 // The offset uses the same scaling and byte order, four bytes further on; an
                 // offset of 5.0 becomes 500000.
-                nTemp = UInt32.Parse(((Double)(value * 100000.0)).ToString());
-                bTemp = BitConverter.GetBytes(nTemp);
-                ShareData.DataList[start + 4] = bTemp[3];
-                ShareData.DataList[start + 5] = bTemp[2];
-                ShareData.DataList[start + 6] = bTemp[1];
-                ShareData.DataList[start + 7] = bTemp[0];
+                freqValue = UInt32.Parse(((Double)(value * 100000.0)).ToString());
+                freqBytes = BitConverter.GetBytes(freqValue);
+                ShareData.DataList[start + 4] = freqBytes[3];
+                ShareData.DataList[start + 5] = freqBytes[2];
+                ShareData.DataList[start + 6] = freqBytes[1];
+                ShareData.DataList[start + 7] = freqBytes[0];
             }
         }
 
@@ -191,31 +191,31 @@ namespace UV8D
             int nTemp = 0;
             int nIndex = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + (mainRow + GetGroup()) * 16;
             byte bTemp = 0;
-            byte[] bTemp2 = null;
-            UInt32 nTemp2 = 0;
+            byte[] freqBytes = null;
+            UInt32 freqValue = 0;
             switch (mainColumn)
             {
                 case 0:// Frequency
                     // 145.9375 MHz times 100000 is 14593750, hex 0x00DEAED6, which is stored as
                     // 0x00, 0xDE, 0xAE, 0xD6.
-                    nTemp2 = UInt32.Parse(((Double)(145.9375d*100000)).ToString());
-                    bTemp2 = BitConverter.GetBytes(nTemp2);
-                    ShareData.DataList[nIndex + 0] = bTemp2[3];
-                    ShareData.DataList[nIndex + 1] = bTemp2[2];
-                    ShareData.DataList[nIndex + 2] = bTemp2[1];
-                    ShareData.DataList[nIndex + 3] = bTemp2[0];
+                    freqValue = UInt32.Parse(((Double)(145.9375d*100000)).ToString());
+                    freqBytes = BitConverter.GetBytes(freqValue);
+                    ShareData.DataList[nIndex + 0] = freqBytes[3];
+                    ShareData.DataList[nIndex + 1] = freqBytes[2];
+                    ShareData.DataList[nIndex + 2] = freqBytes[1];
+                    ShareData.DataList[nIndex + 3] = freqBytes[0];
                     dgvMain.CurrentCell.Value = "145.93750";
                     tabChannel.Focus();
                     break;
                 case 1:// TX
                     // The TX default is the same 145.93750, written to bytes 4 to 7 in the same
                     // most-significant-first order.
-                    nTemp2 = UInt32.Parse(Convert.ToString(145.9375d * 100000));
-                    bTemp2 = BitConverter.GetBytes(nTemp2);
-                    ShareData.DataList[nIndex + 4] = bTemp2[3];
-                    ShareData.DataList[nIndex + 5] = bTemp2[2];
-                    ShareData.DataList[nIndex + 6] = bTemp2[1];
-                    ShareData.DataList[nIndex + 7] = bTemp2[0];
+                    freqValue = UInt32.Parse(Convert.ToString(145.9375d * 100000));
+                    freqBytes = BitConverter.GetBytes(freqValue);
+                    ShareData.DataList[nIndex + 4] = freqBytes[3];
+                    ShareData.DataList[nIndex + 5] = freqBytes[2];
+                    ShareData.DataList[nIndex + 6] = freqBytes[1];
+                    ShareData.DataList[nIndex + 7] = freqBytes[0];
                     dgvMain.CurrentCell.Value = "145.93750";
                     tabChannel.Focus();
                     break;
@@ -364,16 +364,16 @@ namespace UV8D
                 String strValue = "";
                 int i = 0;
                 int nIndex = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + (mainRow + GetGroup()) * 16;
-                int nTemp = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + (copyRow + GetGroup()) * 16;
+                int copyIndex = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + (copyRow + GetGroup()) * 16;
                 for (i = 0; i < 16; i++)
                 {
-                    ShareData.DataList[nIndex + i] = ShareData.DataList[nTemp + i];
+                    ShareData.DataList[nIndex + i] = ShareData.DataList[copyIndex + i];
                 }
                 nIndex = ShareData.cnChannelNameStartH * 256 + ShareData.cnChannelNameStartL + (mainRow + GetGroup()) * 8;
-                nTemp = ShareData.cnChannelNameStartH * 256 + ShareData.cnChannelNameStartL + (copyRow + GetGroup()) * 8;
+                copyIndex = ShareData.cnChannelNameStartH * 256 + ShareData.cnChannelNameStartL + (copyRow + GetGroup()) * 8;
                 for (i = 0; i < 8; i++)
                 {
-                    ShareData.DataList[nIndex + i] = ShareData.DataList[nTemp + i];
+                    ShareData.DataList[nIndex + i] = ShareData.DataList[copyIndex + i];
                 }
                 // The flag byte is copied too, so the target also holds 158 and can itself be
                 // copied later.
@@ -425,33 +425,33 @@ namespace UV8D
                     strValue = "关";
                 }
             }
-            String top = "";
+            String text = "";
             String value = "";
             int baseValue = 0;
-            int bTemp = 0;
+            int code = 0;
             Byte tail = 0;
             Double freq = 0;
-            top = strValue.ToUpper();
-            if (top != cmbTemp.Items[0].ToString().ToUpper())
+            text = strValue.ToUpper();
+            if (text != cmbTemp.Items[0].ToString().ToUpper())
             {
-                if (top.Substring(0, 1) == "D")
+                if (text.Substring(0, 1) == "D")
                 {
-                    value = top;
+                    value = text;
                     dgvTemp[col, row].Value = value;
                     // Characters 2 to 4 are three octal digits, packed three bits each. D754N
                     // gives 7*64 + 5*8 + 4 = 492, hex 0x1EC.
                     value = value.Substring(2, 3);
                     baseValue = int.Parse(value);
-                    bTemp = baseValue / 100 * 64 + baseValue % 100 / 10 * 8 + baseValue % 10;
+                    code = baseValue / 100 * 64 + baseValue % 100 / 10 * 8 + baseValue % 10;
                     // The bits above the low byte go into baseValue with 0x40 set. The frequency
                     // branch sets 0x80 instead, so the high byte tells the two kinds apart. For
                     // 0x1EC, baseValue is 0x41 and tail is 0xEC.
-                    baseValue = ((bTemp & 0x1F00) / 256);
-                    bTemp &= 0xFF;
+                    baseValue = ((code & 0x1F00) / 256);
+                    code &= 0xFF;
                     baseValue &= 0x7F;
                     baseValue |= 0x40;
-                    tail = (Byte)bTemp;
-                    if (top.Substring(1, 1) == "I")
+                    tail = (Byte)code;
+                    if (text.Substring(1, 1) == "I")
                     {
                         baseValue |= 0x20;
                     }
@@ -460,7 +460,7 @@ namespace UV8D
                 {
                     try
                     {
-                        freq = Double.Parse(top);
+                        freq = Double.Parse(text);
                     }
                     catch
                     {
@@ -472,7 +472,7 @@ namespace UV8D
                     if (freq <= 0)
                     {
                         dgvTemp[col, row].Value = ("67.0");
-                        top = "67.0";
+                        text = "67.0";
                     }
                     else
                     {
@@ -488,16 +488,16 @@ namespace UV8D
                         freq = baseValue / 10.0;
                         value = String.Format("{0:F1}", freq);
                         dgvTemp[col, row].Value = value;
-                        top = value;
+                        text = value;
                     }
                     // The frequency times 10 is split into high and low bytes. For 88.5 this gives
                     // 885, hex 0x375, so baseValue is 3 | 0x80 = 0x83 and tail is 0x75.
-                    bTemp = (int)(Double.Parse(top) * 10);
-                    baseValue = (int)(bTemp & 0x3F00);
-                    baseValue = (int)(bTemp / 256);
+                    code = (int)(Double.Parse(text) * 10);
+                    baseValue = (int)(code & 0x3F00);
+                    baseValue = (int)(code / 256);
                     baseValue |= 0x80;
-                    bTemp = (int)(bTemp & 0xFF);
-                    tail = (Byte)bTemp;
+                    code = (int)(code & 0xFF);
+                    tail = (Byte)code;
                 }
             }
             else
