@@ -20,42 +20,42 @@ namespace UV8D
             {
                 switch (e.RowIndex)
                 {
-                    case 0:            str = "Voice Guide";                       e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
-                    case 1:            str = "Time-out Timer";                    e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4);            break;
-                    case 2:            str = "TOT Pre-alert";                       e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 45, e.RowBounds.Location.Y + 4);            break;
-                    case 3:            str = "Roger";                                    e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);            break;
-                    case 4:            str = "Batter Save";                           e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
-                    case 5:            str = "Beep";                                    e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);            break;
-                    case 6:            str = "Sidetone";                               e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 65, e.RowBounds.Location.Y + 4);            break;
-                    case 7:            str = "ANI-ID Switch";                     e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
-                    case 8:            str = "PTT-ID Delay";                      e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
-                    case 9:            str = "PTT-ID";                                   e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);            break;
-                    case 10:          str = "Scan Mode";                         e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
-                    case 11:          str = "VOX";                                      e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 80, e.RowBounds.Location.Y + 4);            break;
-                    case 12:          str = "Busy Lock-A";                       e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
-                    case 13:          str = "PRICH-SW";                          e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 65, e.RowBounds.Location.Y + 4);            break;
-                    case 14:          str = "PRI-CH";                               e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);            break;          
+                    case 0:            str = "Voice Guide";                       e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
+                    case 1:            str = "Time-out Timer";                    e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4);            break;
+                    case 2:            str = "TOT Pre-alert";                       e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 45, e.RowBounds.Location.Y + 4);            break;
+                    case 3:            str = "Roger";                                    e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);            break;
+                    case 4:            str = "Batter Save";                           e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
+                    case 5:            str = "Beep";                                    e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);            break;
+                    case 6:            str = "Sidetone";                               e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 65, e.RowBounds.Location.Y + 4);            break;
+                    case 7:            str = "ANI-ID Switch";                     e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
+                    case 8:            str = "PTT-ID Delay";                      e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
+                    case 9:            str = "PTT-ID";                                   e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);            break;
+                    case 10:          str = "Scan Mode";                         e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
+                    case 11:          str = "VOX";                                      e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 80, e.RowBounds.Location.Y + 4);            break;
+                    case 12:          str = "Busy Lock-A";                       e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);            break;
+                    case 13:          str = "PRICH-SW";                          e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 65, e.RowBounds.Location.Y + 4);            break;
+                    case 14:          str = "PRI-CH";                               e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);            break;          
                 }
             }
             else
             {
                 switch (e.RowIndex)
                 {
-                    case 0:       str = "操作提示语音";           e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
-                    case 1:       str = "发射超时定时器";           e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 45, e.RowBounds.Location.Y + 4); break;
-                    case 2:       str = "发射超时预警定时器";        e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4); break;
-                    case 3:       str = "发射提示音";        e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 4:       str = "省电模式";           e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 5:       str = "哔音";             e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 80, e.RowBounds.Location.Y + 4); break;
-                    case 6:       str = "侧音设置";           e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 7:       str = "身份码发送开头";    e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
-                    case 8:       str = "身份码发送延时";    e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
-                    case 9:       str = "身份码发送方式";    e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
-                    case 10:      str = "扫描方式";          e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 11:      str = "声控发射";          e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 12:      str = "繁忙禁发";       e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 13:      str = "优先信道开关";     e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4); break;
-                    case 14:      str = "优先信道选择";     e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4); break;
+                    case 0:       str = "操作提示语音";           e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
+                    case 1:       str = "发射超时定时器";           e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 45, e.RowBounds.Location.Y + 4); break;
+                    case 2:       str = "发射超时预警定时器";        e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4); break;
+                    case 3:       str = "发射提示音";        e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 4:       str = "省电模式";           e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 5:       str = "哔音";             e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 80, e.RowBounds.Location.Y + 4); break;
+                    case 6:       str = "侧音设置";           e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 7:       str = "身份码发送开头";    e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
+                    case 8:       str = "身份码发送延时";    e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
+                    case 9:       str = "身份码发送方式";    e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
+                    case 10:      str = "扫描方式";          e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 11:      str = "声控发射";          e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 12:      str = "繁忙禁发";       e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 13:      str = "优先信道开关";     e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4); break;
+                    case 14:      str = "优先信道选择";     e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4); break;
                 }
             }  
             brush.Dispose();
@@ -68,25 +68,24 @@ namespace UV8D
             SolidBrush brush = new SolidBrush(dgv.RowHeadersDefaultCellStyle.ForeColor);
             if (ShareData.English == true)
             {
-                int rowNow = e.RowIndex;
-                switch (rowNow)
+                switch (e.RowIndex)
                 {
-                    case 0: str = "DTMF Transmit time"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4); break;
-                    case 1: str = "DTMF Interval time"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4); break;
-                    case 2: str = "ALERT"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4); break;
-                    case 3: str = "RPT Tone"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 4: str = "Scrambler Freq"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4); break;
+                    case 0: str = "DTMF Transmit time"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4); break;
+                    case 1: str = "DTMF Interval time"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4); break;
+                    case 2: str = "ALERT"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4); break;
+                    case 3: str = "RPT Tone"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 4: str = "Scrambler Freq"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4); break;
                 }
             }
             else
             {
                 switch (e.RowIndex)
                 {
-                    case 0: str = "DTMF码长"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 1: str = "DTMF码距"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
-                    case 2: str = "单音频脉冲频率"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4); break;
-                    case 3: str = "中转回执音"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
-                    case 4: str = "扰频频率"; e.Graphics.DrawString(str.ToString(System.Globalization.CultureInfo.CurrentUICulture), dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;                   
+                    case 0: str = "DTMF码长"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 1: str = "DTMF码距"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4); break;
+                    case 2: str = "单音频脉冲频率"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4); break;
+                    case 3: str = "中转回执音"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;
+                    case 4: str = "扰频频率"; e.Graphics.DrawString(str, dgv.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4); break;                   
                 }
             }            
             brush.Dispose();

@@ -48,7 +48,6 @@ namespace UV8D
 			// filter when the user moves to a row that should accept any text.
 			if (e.Control is DataGridViewTextBoxEditingControl)
 			{
-				DataGridView dataGridView = (DataGridView) sender;
 				DataGridViewTextBoxEditingControl dataGridViewTextBoxEditingControl = (DataGridViewTextBoxEditingControl) e.Control;
 				dataGridViewTextBoxEditingControl.KeyPress -= this.dataGridViewTextBox_KeyPress;
 				if (this.VFOSettingRow == 0 || this.VFOSettingRow == 1)
@@ -136,7 +135,6 @@ namespace UV8D
 		{
 			if (e.Control is DataGridViewTextBoxEditingControl)
 			{
-				DataGridView dataGridView = (DataGridView) sender;
 				DataGridViewTextBoxEditingControl dataGridViewTextBoxEditingControl = (DataGridViewTextBoxEditingControl) e.Control;
 				dataGridViewTextBoxEditingControl.KeyPress -= this.dataGridViewTextBox_KeyPress;
 				// Columns 0 and 1 accept only digits, backspace and '.', and column 8 is capped at
@@ -206,7 +204,7 @@ namespace UV8D
 			b = ShareData.DataList[961];
 			b &= 15;
 			keyFunction = this.cmbPF1DEFI.SelectedIndex * 16;
-			ShareData.DataList[961] = (byte) ((int) b | keyFunction);
+			ShareData.DataList[961] = (byte) (b | keyFunction);
 		}
 
 		private void cmbPF3DEFI_SelectedIndexChanged(object sender, EventArgs e)
@@ -266,7 +264,6 @@ namespace UV8D
 		{
 			if (e.Control is DataGridViewTextBoxEditingControl)
 			{
-				DataGridView dataGridView = (DataGridView) sender;
 				DataGridViewTextBoxEditingControl dataGridViewTextBoxEditingControl = (DataGridViewTextBoxEditingControl) e.Control;
 				// Both call columns are capped at 6 characters, but only the code column in column
 				// 0 gets the digit filter.
@@ -724,7 +721,7 @@ namespace UV8D
 			b = ShareData.DataList[961];
 			b &= 240;
 			keyFunction = this.cmbPF1Slight.SelectedIndex;
-			ShareData.DataList[961] = (byte) ((int) b | keyFunction);
+			ShareData.DataList[961] = (byte) (b | keyFunction);
 		}
 
 		/// <summary>
@@ -738,7 +735,7 @@ namespace UV8D
 			b = ShareData.DataList[962];
 			b &= 15;
 			keyFunction = this.cmbPF2Long.SelectedIndex * 16;
-			ShareData.DataList[962] = (byte) ((int) b | keyFunction);
+			ShareData.DataList[962] = (byte) (b | keyFunction);
 		}
 
 		private void cmbPF2Slight_SelectedIndexChanged(object sender, EventArgs e)
@@ -748,7 +745,7 @@ namespace UV8D
 			b = ShareData.DataList[962];
 			b &= 240;
 			keyFunction = this.cmbPF2Slight.SelectedIndex;
-			ShareData.DataList[962] = (byte) ((int) b | keyFunction);
+			ShareData.DataList[962] = (byte) (b | keyFunction);
 		}
 
 		/// <summary>

@@ -594,7 +594,7 @@ namespace UV8D
             Int64 value = 0;
             str = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}", ShareData.DataList[nBegin], ShareData.DataList[nBegin + 1], ShareData.DataList[nBegin + 2], ShareData.DataList[nBegin + 3]);
             value = long.Parse(str, System.Globalization.NumberStyles.HexNumber);
-            str = string.Format("{0:F5}", (double)value / (double)100000);
+            str = string.Format("{0:F5}", (double)value / 100000);
             return str;
         }
 
@@ -640,7 +640,7 @@ namespace UV8D
                         result = "关";
                 }
                 else
-                    result = string.Format("{0:F1}", (double)value / (double)10);
+                    result = string.Format("{0:F1}", (double)value / 10);
             }
             return result;
         }
@@ -948,8 +948,6 @@ namespace UV8D
         private string GetCallName(int row, int col)
         {
             int nBegin = 256 + row * 6;
-            byte[] byData = new byte[6];
-            Array.Copy(ShareData.DataList, nBegin, byData, 0, 6);
             return GetName(nBegin, 6, 0xFF);
         }
 

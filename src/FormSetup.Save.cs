@@ -113,7 +113,7 @@ namespace UV8D
             {
                 // Scaling by 100000 gives whole units of 10 Hz. For 400.025 this is 40002500, hex
                 // 0x026263C4, so the bytes 0x02, 0x62, 0x63, 0xC4 are stored in that order.
-                value = (Double)(value * 100000.0);
+                value = value * 100000.0;
                 freqValue = UInt32.Parse(value.ToString());
                 // BitConverter returns the least significant byte first on little-endian Windows.
                 // Writing indexes 3 down to 0 therefore puts the most significant byte at the
@@ -128,7 +128,7 @@ namespace UV8D
             {
                 // The offset uses the same scaling and byte order, four bytes further on; an
                 // offset of 5.0 becomes 500000.
-                freqValue = UInt32.Parse(((Double)(value * 100000.0)).ToString());
+                freqValue = UInt32.Parse((value * 100000.0).ToString());
                 freqBytes = BitConverter.GetBytes(freqValue);
                 ShareData.DataList[start + 4] = freqBytes[3];
                 ShareData.DataList[start + 5] = freqBytes[2];
@@ -188,7 +188,6 @@ namespace UV8D
         public void ClearValue()
         {
             int i = 0;
-            int nTemp = 0;
             int nIndex = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + (mainRow + GetGroup()) * 16;
             byte bTemp = 0;
             byte[] freqBytes = null;
@@ -198,7 +197,7 @@ namespace UV8D
                 case 0:// Frequency
                     // 145.9375 MHz times 100000 is 14593750, hex 0x00DEAED6, which is stored as
                     // 0x00, 0xDE, 0xAE, 0xD6.
-                    freqValue = UInt32.Parse(((Double)(145.9375d*100000)).ToString());
+                    freqValue = UInt32.Parse((145.9375d * 100000).ToString());
                     freqBytes = BitConverter.GetBytes(freqValue);
                     ShareData.DataList[nIndex + 0] = freqBytes[3];
                     ShareData.DataList[nIndex + 1] = freqBytes[2];
@@ -259,8 +258,7 @@ namespace UV8D
                         dgvMain.CurrentCell.Value = "高";
                     }
                     // Power takes a whole byte, and 2 is the value the grid shows as High.
-                    bTemp = byte.Parse(2.ToString());
-                    ShareData.DataList[nIndex + 12] = bTemp;
+                    ShareData.DataList[nIndex + 12] = 2;
                     cmb_Main.Visible = false;
                     break;
                 case 5:// Bandwidth
@@ -275,9 +273,8 @@ namespace UV8D
                     // Bandwidth shares byte 13 with other flags, so only bit 0 is changed: & 254
                     // clears it and | 1 sets it. For example, 0x40 becomes 0x41.
                     bTemp = ShareData.DataList[nIndex + 13];
-                    bTemp = (byte)((uint)bTemp & 254);
-                    nTemp = 1;
-                    ShareData.DataList[nIndex + 13] = (byte)((uint)bTemp | nTemp);
+                    bTemp = (byte)(bTemp & 254);
+                    ShareData.DataList[nIndex + 13] = (byte)(bTemp | 1);
                     cmb_Main.Visible = false;
                     break;
                 case 6:
@@ -306,9 +303,8 @@ namespace UV8D
                     // Mask 223 clears bit 5 and | 32 sets it again, so this column's default
                     // always leaves bit 5 set. For example, 0x01 becomes 0x21.
                     bTemp = ShareData.DataList[nIndex + 13];
-                    bTemp = (byte)((uint)bTemp & 223);
-                    nTemp = 32;
-                    ShareData.DataList[nIndex + 13] = (byte)((uint)bTemp | nTemp);
+                    bTemp = (byte)(bTemp & 223);
+                    ShareData.DataList[nIndex + 13] = (byte)(bTemp | 32);
                     cmb_Main.Visible = false;
                     break;
                 case 8:
@@ -471,7 +467,7 @@ namespace UV8D
                     // 88.5.
                     if (freq <= 0)
                     {
-                        dgvTemp[col, row].Value = ("67.0");
+                        dgvTemp[col, row].Value = "67.0";
                         text = "67.0";
                     }
                     else
@@ -493,10 +489,9 @@ namespace UV8D
                     // The frequency times 10 is split into high and low bytes. For 88.5 this gives
                     // 885, hex 0x375, so baseValue is 3 | 0x80 = 0x83 and tail is 0x75.
                     code = (int)(Double.Parse(text) * 10);
-                    baseValue = (int)(code & 0x3F00);
-                    baseValue = (int)(code / 256);
+                    baseValue = code / 256;
                     baseValue |= 0x80;
-                    code = (int)(code & 0xFF);
+                    code &= 0xFF;
                     tail = (Byte)code;
                 }
             }
@@ -814,12 +809,12 @@ namespace UV8D
             if (ShareData.English)
             {
                 dataName = "Working Mode";
-                e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 30, e.RowBounds.Location.Y + 4);
+                e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 30, e.RowBounds.Location.Y + 4);
             }
             else
             {
                 dataName = "工作模式";
-                e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
             }
             b.Dispose();
         }
@@ -836,12 +831,12 @@ namespace UV8D
             if (ShareData.English)
             {
                 dataName = "Work CH";
-                e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 45, e.RowBounds.Location.Y + 4);
+                e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 45, e.RowBounds.Location.Y + 4);
             }
             else
             {
                 dataName = "工作信道";
-                e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
             }
             b.Dispose();
         }
@@ -864,43 +859,43 @@ namespace UV8D
                 {
                     case 0:
                         dataName = "Current Freq";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 30, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 30, e.RowBounds.Location.Y + 4);
                         break;
                     case 1:
                         dataName = "OFF-SET";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 2:
                         dataName = "Dec QT/DQT";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 30, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 30, e.RowBounds.Location.Y + 4);
                         break;
                     case 3:
                         dataName = "Enc QT/DQT";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 30, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 30, e.RowBounds.Location.Y + 4);
                         break;
                     case 4:
                         dataName = "TX Power";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 5:
                         dataName = "W/N";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
                         break;
                     case 6:
                         dataName = "Mute Mode";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 7:
                         dataName = "SFT-D";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4);
                         break;
                     case 8:
                         dataName = "STEP";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4);
                         break;
                     case 9:
                         dataName = "SQL";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
                         break;
                     default:
                         break;
@@ -912,43 +907,43 @@ namespace UV8D
                 {
                     case 0:
                         dataName = "当前频率";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 1:
                         dataName = "频差频率";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 2:
                         dataName = "QT/DQT解码";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4);
                         break;
                     case 3:
                         dataName = "QT/DQT编码";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4);
                         break;
                     case 4:
                         dataName = "发射功率";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 5:
                         dataName = "带宽";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
                         break;
                     case 6:
                         dataName = "静音方式";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 7:
                         dataName = "频差方向";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 8:
                         dataName = "步进频率";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     case 9:
                         dataName = "静噪等级";
-                        e.Graphics.DrawString(dataName.ToString(CultureInfo.CurrentUICulture), dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+                        e.Graphics.DrawString(dataName, dg.DefaultCellStyle.Font, b, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                         break;
                     default:
                         break;
