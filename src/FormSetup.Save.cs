@@ -686,7 +686,7 @@ namespace UV8D
         /// 保存扫描
         /// </summary>
         /// <param name="nValue"></param>
-        /// <param name="nType">1 正向 2 反向</param>
+        /// <param name="nType">1 扫描A组 2 扫描B组</param>
         void SaveScan(int nValue, int nType)
         {
             // The value is cast to a byte, so only its low 8 bits are kept; for example, 300

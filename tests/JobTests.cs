@@ -5,7 +5,7 @@ using Xunit;
 
 namespace UV8D.Tests
 {
-    /// <summary>One test a job of shared/PROJECT.md, each from the program's start.</summary>
+    /// <summary>One test for each thing the user does, each from the program's start.</summary>
     public class JobTests
     {
         [Fact]
